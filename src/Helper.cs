@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using PDFSignDll;
 using System.Security;
-using tr.gov.tubitak.uekae.esya.api.common.crypto;
 using tr.gov.tubitak.uekae.esya.api.asn.x509;
 using tr.gov.tubitak.uekae.esya.api.common.util;
 using System.Net.Security;

@@ -30,8 +30,8 @@ namespace eMarkBasic
         {
             try
             {
-                this.comboBoxCertificates.SelectedIndex = 0;
                 toolStripStatusLabelVersion.Text = "Version: " + Application.ProductVersion.Substring(0, 3);
+                this.comboBoxCertificates.SelectedIndex = 0;
             }
             catch
             { //very unlikely to happen. do not interrupt.
@@ -928,7 +928,8 @@ namespace eMarkBasic
             this.toolStripProgressBarSign,
             this.toolStripButtonCancel,
             this.toolStripStatusLabelSeparator,
-            this.lblLisans});
+            this.lblLisans,
+            this.toolStripStatusLabelVersion});
             this.statusStrip.Location = new System.Drawing.Point(0, 459);
             this.statusStrip.Name = "statusStrip";
             this.statusStrip.Padding = new System.Windows.Forms.Padding(1, 0, 16, 0);

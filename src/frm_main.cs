@@ -3,13 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using PDFSignDll;
 using System.IO;
-using tr.gov.tubitak.uekae.esya.api.crypto;
 using tr.gov.tubitak.uekae.esya.api.smartcard.pkcs11;
-using tr.gov.tubitak.uekae.esya.api.smartcard.pkcs11.exception;
-using tr.gov.tubitak.uekae.esya.asn.x509;
-using iaik.pkcs.pkcs11.wrapper;
 using tr.gov.tubitak.uekae.esya.api.asn.x509;
-using DevExpress.XtraSplashScreen;
 using System.Security.Cryptography.X509Certificates;
 
 namespace eMarkBasic

@@ -1,0 +1,13 @@
+using System;
+using System.Windows.Forms;
+
+namespace eMarkBasic
+{
+    public partial class frm_hakkinda : Form
+    {
+        public frm_hakkinda()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace eMarkBasic
+{
+    partial class frm_lisans
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            this.Name = "frm_lisans";
+            this.ResumeLayout(false);
+        }
+    }
+}
