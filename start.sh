@@ -3,6 +3,12 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build eMark.sln -c Release -nologo -v q
+
+# The stand-in servers (stubs/StandInServer) run while the program runs; their log: stand-in.log
+mono stubs/StandInServer/bin/Release/net48/StandInServer.exe 8750 >stand-in.log 2>&1 &
+server=$!
+trap 'kill $server 2>/dev/null' EXIT
+
 export MONO_IOMAP=all
 if [ -n "${DISPLAY:-}" ]; then
     mono src/bin/Release/net48/eMarkBasic.exe

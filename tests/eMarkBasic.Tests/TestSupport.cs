@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
+using System.Text;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using iTextSharp.text;
@@ -68,7 +69,7 @@ namespace eMarkBasic.Tests
             return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(target);
         }
 
-        /// <summary>Writes a small PDF with the given number of pages, encrypted when a password is given.</summary>
+        /// <summary>Writes a small PDF with the given number of pages; a password given is its owner password.</summary>
         public static string MakePdf(string path, int pages = 1, string password = null)
         {
             Document document = new Document(PageSize.A4);
@@ -76,7 +77,7 @@ namespace eMarkBasic.Tests
             {
                 PdfWriter writer = PdfWriter.GetInstance(document, file);
                 if (password != null)
-                    writer.SetEncryption(PdfWriter.STRENGTH128BITS, password, password, PdfWriter.AllowPrinting);
+                    writer.SetEncryption(Encoding.ASCII.GetBytes("kullanici"), Encoding.ASCII.GetBytes(password), PdfWriter.AllowPrinting, PdfWriter.STRENGTH128BITS);
                 document.Open();
                 for (int page = 1; page <= pages; page++)
                 {
