@@ -9,7 +9,8 @@ mono stubs/StandInServer/bin/Release/net48/StandInServer.exe 8750 >stand-in.log 
 server=$!
 trap 'kill $server 2>/dev/null' EXIT
 
-export MONO_IOMAP=all
+# The licence service's requests go through the stand-in, which refuses them.
+export MONO_IOMAP=all http_proxy=http://127.0.0.1:8750
 if [ -n "${DISPLAY:-}" ]; then
     mono src/bin/Release/net48/eMarkBasic.exe
 else

@@ -1,6 +1,8 @@
 // Stand-in servers for eMark, run with Mono. They listen on the loopback address only:
 // - an RFC 3161 time-stamp server on http://127.0.0.1:PORT/tsa, standing in for the time-stamp
-//   servers that cannot be reached here (TimeStampAuthority.cs).
+//   servers that cannot be reached here (TimeStampAuthority.cs);
+// - the product's SOAP licence service, for requests sent to this server as an HTTP proxy
+//   (http_proxy=http://127.0.0.1:PORT): it refuses every call (LicenceService.cs).
 // Usage: mono StandInServer.exe [PORT]   (8750 by default)
 using System;
 using System.Collections.Generic;
@@ -33,7 +35,7 @@ namespace StandInServer
         {
             using (StandInServer server = new StandInServer(args.Length > 0 ? int.Parse(args[0]) : 8750))
             {
-                Console.WriteLine("Stand-in servers listening on http://127.0.0.1:" + server.Port + "/ (time stamps: /tsa)");
+                Console.WriteLine("Stand-in servers listening on http://127.0.0.1:" + server.Port + "/ (time stamps: /tsa; licence service: as HTTP proxy)");
                 Thread.Sleep(Timeout.Infinite);
             }
         }
@@ -78,8 +80,15 @@ namespace StandInServer
                     // A request sent through this server as a proxy names the whole address.
                     string target = requestLine[1];
                     string path = target.StartsWith("http://", StringComparison.OrdinalIgnoreCase) ? new Uri(target).AbsolutePath : target;
+                    string soapAction;
                     if (requestLine[0] == "POST" && path.EndsWith("/tsa", StringComparison.Ordinal))
                         WriteResponse(stream, "200 OK", "application/timestamp-reply", timeStampAuthority.Respond(body));
+                    else if (headers.TryGetValue("SOAPAction", out soapAction))
+                    {
+                        string status;
+                        byte[] reply = Encoding.UTF8.GetBytes(LicenceService.Answer(soapAction, body, out status));
+                        WriteResponse(stream, status, "text/xml; charset=utf-8", reply);
+                    }
                     else
                         WriteResponse(stream, "404 Not Found", "text/plain", Encoding.UTF8.GetBytes("Not served here: " + target));
                 }
