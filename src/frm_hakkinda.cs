@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace eMarkBasic
@@ -8,6 +7,8 @@ namespace eMarkBasic
         public frm_hakkinda()
         {
             InitializeComponent();
+            labelProduct.Text = Application.ProductName;
+            labelVersion.Text = "Sürüm: " + Application.ProductVersion;
         }
     }
 }

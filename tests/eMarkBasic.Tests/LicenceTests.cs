@@ -58,6 +58,20 @@ namespace eMarkBasic.Tests
         }
 
         [Fact]
+        public void Licence_registration_shows_the_refusal()
+        {
+            using (frm_lisans dialog = new frm_lisans("01AB", "etiket"))
+            {
+                dialog.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(0, Get<System.Windows.Forms.ComboBox>(dialog, "comboBoxSatici").Items.Count);
+                Get<System.Windows.Forms.TextBox>(dialog, "textBoxAd").Text = "Ayşe";
+                List<string> shown = ClosingMessageBoxes(() => Call(dialog, "buttonSave_Click", null, EventArgs.Empty));
+                Assert.Contains(shown, text => text.Contains(LicenceService.Refusal));
+            }
+        }
+
+        [Fact]
         public void Signing_is_refused_in_demo_and_in_licensed_mode()
         {
             Settings saved = new Settings(FreshSettingsFile());

@@ -29,7 +29,7 @@ namespace eMarkBasic.Tests
                 Assert.Equal("açılış-şifresi", Get<TextBox>(form, "textBoxPDFPassword").Text);
                 Assert.Equal("DEMO kullanım , Geçerlilik tarihi:" + DateTime.Today.ToShortDateString(), Get<ToolStripStatusLabel>(form, "lblLisans").Text);
                 ToolStripStatusLabel version = Get<ToolStripStatusLabel>(form, "toolStripStatusLabelVersion");
-                Assert.Equal("Version: " + Application.ProductVersion.Substring(0, 3), version.Text);
+                Assert.Equal("Version: 1.0", version.Text);
                 Assert.Same(Get<StatusStrip>(form, "statusStrip"), version.Owner);
             }
         }
