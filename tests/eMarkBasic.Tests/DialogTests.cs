@@ -121,6 +121,66 @@ namespace eMarkBasic.Tests
         }
 
         [Fact]
+        public void Time_stamp_settings_are_checked_saved_and_reset()
+        {
+            FreshSettingsFile();
+            using (frm_zamanDamgasi dialog = Shown(new frm_zamanDamgasi()))
+            {
+                ComboBox server = Get<ComboBox>(dialog, "comboBoxTimeStampServer");
+                Func<string> check = () => Assert.Throws<Exception>(() => Call(dialog, "verifyConfiguration")).Message;
+                server.Text = "";
+                Assert.Equal("Geçerisiz Ayarlar: Zaman damgası sunucu adresi boş olamaz.", check());
+                server.Text = "zaman/tsa";
+                Assert.StartsWith("Geçerisiz Ayarlar: Zaman damgası sunucu adresi geçerli değil:", check());
+                server.Text = "http://127.0.0.1:8750/tsa";
+                Get<CheckBox>(dialog, "checkBoxTimeStampAuthentication").Checked = true;
+                Assert.True(Get<TextBox>(dialog, "textBoxTimeStampUserName").Enabled);
+                Assert.Equal("Geçerisiz Ayarlar: Kullanıcı adı boş olamaz.", check());
+                Get<TextBox>(dialog, "textBoxTimeStampUserName").Text = "kullanici";
+                Get<CheckBox>(dialog, "checkBoxTimeStampServerPolicy").Checked = true;
+                Assert.Equal("Geçerisiz Ayarlar: Zaman damgası sunucu politikası boş olamaz.", check());
+                Get<TextBox>(dialog, "textBoxTimeStampServerPolicy").Text = "1.3.6.1.4.1.99999.1";
+                Call(dialog, "buttonOK_Click", null, EventArgs.Empty);
+            }
+            Settings saved = new Settings(Txt.defaultConfigurationFile);
+            saved.ReadConfiguration();
+            Assert.Equal("http://127.0.0.1:8750/tsa", saved.TimeStampServerURL);
+            Assert.Equal("kullanici", saved.TimeStampUserName);
+            Assert.Equal("1.3.6.1.4.1.99999.1", saved.TimeStampPolicy);
+
+            using (frm_zamanDamgasi dialog = Shown(new frm_zamanDamgasi()))
+            {
+                Assert.Equal("http://127.0.0.1:8750/tsa", Get<ComboBox>(dialog, "comboBoxTimeStampServer").Text);
+                Call(dialog, "restoreDefaults");
+                Assert.Equal(Txt.TimeStamping.defaultTsaServer, Get<ComboBox>(dialog, "comboBoxTimeStampServer").Text);
+                Assert.False(Get<TextBox>(dialog, "textBoxTimeStampUserName").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Image_buttons_show_the_hover_image_and_then_the_plain_one()
+        {
+            Color plain = Properties.Resources.imzala.GetPixel(0, 0), hovered = Properties.Resources.imzala_over.GetPixel(0, 0);
+            Assert.NotEqual(plain, hovered);
+            using (frm_main form = StartMainForm())
+            {
+                Button sign = Get<Button>(form, "buttonApplyDigitalSignature");
+                Call(form, "button_MouseHover", sign, EventArgs.Empty);
+                Assert.Equal(hovered, ((Bitmap)sign.Image).GetPixel(0, 0));
+                Call(form, "button_MouseLeave", sign, EventArgs.Empty);
+                Assert.Equal(plain, ((Bitmap)sign.Image).GetPixel(0, 0));
+            }
+            using (frm_imzaAyarlari dialog = Shown(new frm_imzaAyarlari(true)))
+            {
+                Button sign = Get<Button>(dialog, "buttonOK");
+                ButtonImages.MouseHover(sign, EventArgs.Empty);
+                Assert.Equal(hovered, ((Bitmap)sign.Image).GetPixel(0, 0));
+                ButtonImages.MouseLeave(sign, EventArgs.Empty);
+                Assert.Equal(plain, ((Bitmap)sign.Image).GetPixel(0, 0));
+            }
+        }
+
+        [Fact]
         public void About_shows_the_product_and_its_version()
         {
             using (frm_hakkinda about = Shown(new frm_hakkinda()))
