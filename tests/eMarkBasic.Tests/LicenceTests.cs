@@ -64,7 +64,7 @@ namespace eMarkBasic.Tests
             {
                 dialog.Show();
                 System.Windows.Forms.Application.DoEvents();
-                Assert.Equal(0, Get<System.Windows.Forms.ComboBox>(dialog, "comboBoxSatici").Items.Count);
+                Assert.Empty(Get<System.Windows.Forms.ComboBox>(dialog, "comboBoxSatici").Items);
                 Get<System.Windows.Forms.TextBox>(dialog, "textBoxAd").Text = "Ayşe";
                 List<string> shown = ClosingMessageBoxes(() => Call(dialog, "buttonSave_Click", null, EventArgs.Empty));
                 Assert.Contains(shown, text => text.Contains(LicenceService.Refusal));

@@ -104,5 +104,4 @@ namespace eMarkBasic.ws.eMarkLisans {
             }
         }
     }
-    
 }
