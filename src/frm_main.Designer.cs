@@ -238,6 +238,7 @@ namespace eMarkBasic
                 conf.UseCertificatesFromMicrosoftStore = true;
                 conf.CertificateStore = "Current User";
                 conf.ShowExpiredCertificates = false;
+                if (comboBoxCertificates.SelectedIndex > 0)
                   conf.MicrosoftStoreDigitalCertificateThumbprint = signingCerts[comboBoxCertificates.SelectedIndex-1].Thumbprint;
                 //Save 
                 conf.SaveConfiguration(path);

@@ -44,6 +44,7 @@ namespace eMarkBasic.Tests
                 ComboBox combo = Get<ComboBox>(form, "comboBoxCertificates");
                 // Nothing saved and no token licence: the placeholder stays selected.
                 Assert.Equal(0, combo.SelectedIndex);
+                Call(form, "saveConfiguration");
                 combo.SelectedIndex = combo.Items.IndexOf(certificate.GetNameInfo(X509NameType.SimpleName, false));
                 Assert.StartsWith("Verilen: Ayşe Yılmaz, Veren kuruluş: Ayşe Yılmaz, Geçerlilik tarihi: " + certificate.NotAfter.ToShortDateString(),
                     Get<Label>(form, "labelDigitalCertificateInfo").Text);
