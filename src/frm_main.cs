@@ -799,7 +799,7 @@ namespace eMarkBasic
             try
             {
                 // The user gets one chance to insert the token while the message box is open. A
-                // second failed check asks the application to exit.
+                // second failed check asks the application to exit and stops signing.
                 if (!TokenKontrol())
                 {
                     MessageBox.Show("Dijital imza için kullanılacak Smart Kart veya USB eToken cihazını takın");
@@ -808,6 +808,7 @@ namespace eMarkBasic
                     {
                         MessageBox.Show("Dijital imza için takılmadan programı kullanamazsınız!");
                         System.Windows.Forms.Application.Exit();
+                        return;
                     }
                 }
 
@@ -820,9 +821,9 @@ namespace eMarkBasic
                 {
                     MessageBox.Show("İmza Zamanı geçerlilik zamanını aşmış.");
                     this.Cursor = System.Windows.Forms.Cursors.Arrow;
+                    return;
                 }
-                // Needs a real certificate selected, because saveConfiguration indexes
-                // SelectedIndex - 1. A throw here also aborts before the licence check.
+                // A throw here also aborts before the licence check.
                 this.saveConfiguration();
             }
             catch (Exception ex)
@@ -886,8 +887,7 @@ namespace eMarkBasic
             catch (Exception err)
             {
                  // Creating a SmartCardManager here is a token probe. The original error is
-                 // reported only when the probe also throws. Otherwise nothing is shown beyond
-                 // what the finally block resets.
+                 // reported whether or not the probe also throws.
                  try
                     {
                         Helper.loadFreeLicense();
@@ -903,6 +903,7 @@ namespace eMarkBasic
                         return;
                     }
                 
+                MessageBox.Show("Bir hata oluştu: " + err.Message, Txt.MsgBox.error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
@@ -120,6 +121,15 @@ namespace eMarkBasic.Tests
                 Control sourceBox = Get<Control>(form, "textBoxSourcePath");
                 TextBox destinationBox = Get<TextBox>(form, "textBoxDestinationPath");
                 Func<string> check = () => Assert.Throws<Exception>(() => Call(form, "verifySinglePDFDocumentConfiguration")).Message;
+
+                // The token check comes first: with the token still missing, signing stops at the
+                // exit request (cancelled here, so the test goes on) before any input check.
+                bool exitAsked = false;
+                form.FormClosing += (sender, e) => e.Cancel = exitAsked = e.CloseReason == CloseReason.ApplicationExitCall;
+                List<string> shown = ClosingMessageBoxes(() => Call(form, "buttonApplyDigitalSignature_Click", form, EventArgs.Empty));
+                Assert.True(exitAsked);
+                Assert.Equal(2, shown.Count);
+                Assert.Contains("Dijital imza için takılmadan programı kullanamazsınız!", shown[1]);
 
                 sourceBox.Text = "";
                 Assert.Equal("İmzalanacak PDF dosyasını seçiniz.", check());
