@@ -164,7 +164,7 @@ namespace eMarkBasic
                 try { YCoord = int.Parse(_xmlConfig.GetConfigValue("YCoord")).ToString(); } catch { }
                 try { Height = int.Parse(_xmlConfig.GetConfigValue("Height")).ToString(); } catch { }
                 try { UseSignatureFontSize = Boolean.Parse(_xmlConfig.GetConfigValue("UseSignatureFontSize")); } catch { }
-                try { SignatureFontSize = int.Parse(_xmlConfig.GetConfigValue("SignatureFontSize")); } catch { }
+                try { SignatureFontSize = decimal.Parse(_xmlConfig.GetConfigValue("SignatureFontSize")); } catch { }
                 try { TextDirectionRightToLeft = Boolean.Parse(_xmlConfig.GetConfigValue("TextDirectionRightToLeft")); } catch { }
                 try { UseSignatureImage = Boolean.Parse(_xmlConfig.GetConfigValue("UseSignatureImage")); } catch { }
                 try { SignatureImage = _xmlConfig.GetConfigValue("SignatureImage"); } catch { }
