@@ -94,7 +94,7 @@ namespace eMarkBasic
             }
         }
 
-        /// <summary>Text that is not a whole number, or lies outside the box's range, leaves it as it is.</summary>
+        /// <summary>Text that is not a number, or lies outside the box's range, leaves it as it is.</summary>
         private static void setNumber(NumericUpDown box, string text)
         {
             decimal value;
