@@ -68,7 +68,7 @@ namespace eMarkBasic
         /// <summary>
         /// This Turkish summary adds the issuer name (forIssuer true) and leaves out the location.
         /// </summary>
-        public static string getCertificateInfoIxdador(X509Certificate2 cert, bool isPFX)
+        public static string getCertificateInfoWithIssuer(X509Certificate2 cert, bool isPFX)
         {
             try
             {

@@ -331,7 +331,7 @@ namespace eMarkBasic
                 try
                 {
                     if (conf.UseCertificatesFromMicrosoftStore)
-                        this.labelDigitalCertificateInfo.Text = Helper.getCertificateInfoIxdador(
+                        this.labelDigitalCertificateInfo.Text = Helper.getCertificateInfoWithIssuer(
                 Helper.GetCertificateFromStore(conf.CertificateStore, conf.MicrosoftStoreDigitalCertificateThumbprint), false);
                     digitalCertificateIsAvailable = true;
                 }
