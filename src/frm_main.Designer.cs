@@ -505,7 +505,7 @@ namespace eMarkBasic
             this.buttonSelectSource = new System.Windows.Forms.Button();
             this.labelDigitalCertificateInfo = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonRefreshCertificates = new System.Windows.Forms.Button();
             this.comboBoxCertificates = new System.Windows.Forms.ComboBox();
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -694,7 +694,7 @@ namespace eMarkBasic
             // 
             // groupBox2
             // 
-            this.groupBox2.Controls.Add(this.button1);
+            this.groupBox2.Controls.Add(this.buttonRefreshCertificates);
             this.groupBox2.Controls.Add(this.comboBoxCertificates);
             this.groupBox2.Controls.Add(this.labelDigitalCertificateInfo);
             this.groupBox2.Dock = System.Windows.Forms.DockStyle.Top;
@@ -705,20 +705,20 @@ namespace eMarkBasic
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "e-imza seçiniz";
             // 
-            // button1
+            // buttonRefreshCertificates
             // 
-            this.button1.BackColor = System.Drawing.Color.Transparent;
-            this.button1.FlatAppearance.BorderSize = 0;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.button1.Location = new System.Drawing.Point(457, 21);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(43, 22);
-            this.button1.TabIndex = 12;
-            this.button1.Tag = "sec";
-            this.button1.Text = "Yenile";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.buttonRefreshCertificates.BackColor = System.Drawing.Color.Transparent;
+            this.buttonRefreshCertificates.FlatAppearance.BorderSize = 0;
+            this.buttonRefreshCertificates.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonRefreshCertificates.Font = new System.Drawing.Font("Tahoma", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.buttonRefreshCertificates.Location = new System.Drawing.Point(457, 21);
+            this.buttonRefreshCertificates.Name = "buttonRefreshCertificates";
+            this.buttonRefreshCertificates.Size = new System.Drawing.Size(43, 22);
+            this.buttonRefreshCertificates.TabIndex = 12;
+            this.buttonRefreshCertificates.Tag = "sec";
+            this.buttonRefreshCertificates.Text = "Yenile";
+            this.buttonRefreshCertificates.UseVisualStyleBackColor = false;
+            this.buttonRefreshCertificates.Click += new System.EventHandler(this.buttonRefreshCertificates_Click);
             // 
             // comboBoxCertificates
             // 
@@ -1178,7 +1178,7 @@ namespace eMarkBasic
         private System.Windows.Forms.ToolStripMenuItem kkkToolStripMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel1;
         private System.Windows.Forms.ToolStripMenuItem yeniToolStripMenuItem;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonRefreshCertificates;
         private System.Windows.Forms.ToolStripMenuItem yardımToolStripMenuItem;
 
 

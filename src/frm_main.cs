@@ -774,7 +774,7 @@ namespace eMarkBasic
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void buttonRefreshCertificates_Click(object sender, EventArgs e)
         {
             showCertificatesFromStore();
         }
