@@ -451,7 +451,7 @@ namespace eMarkBasic
                 MessageBox.Show(ex.Message, Txt.MsgBox.error, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
-        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
@@ -480,7 +480,7 @@ namespace eMarkBasic
         #endregion
 
         #region About PDFSign
-        private void saveToolStripMenuItem_Click_1(object sender, EventArgs e)
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
