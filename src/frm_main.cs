@@ -511,13 +511,13 @@ namespace eMarkBasic
                 }
                 else
                 {
-                    OpenFileDialog saveFileDialog = new OpenFileDialog();
-                    saveFileDialog.Multiselect = false;
-                    saveFileDialog.Filter = "PDF Documents *.pdf|*.pdf";
-                    saveFileDialog.Title = "PDF dosya seçiniz.";
-                    DialogResult rslt = saveFileDialog.ShowDialog();
+                    OpenFileDialog openFileDialog = new OpenFileDialog();
+                    openFileDialog.Multiselect = false;
+                    openFileDialog.Filter = "PDF Documents *.pdf|*.pdf";
+                    openFileDialog.Title = "PDF dosya seçiniz.";
+                    DialogResult rslt = openFileDialog.ShowDialog();
                     if (rslt != DialogResult.OK) { return; }
-                    fileToShowResult = saveFileDialog.FileName;
+                    fileToShowResult = openFileDialog.FileName;
                 }
                 frm_dosyaBilgi frmFileProperties = new frm_dosyaBilgi(fileToShowResult, textBoxPDFPassword.Text);
                 frmFileProperties.ShowDialog();
@@ -614,13 +614,13 @@ namespace eMarkBasic
                 }
                 else
                 {
-                    OpenFileDialog saveFileDialog = new OpenFileDialog();
-                    saveFileDialog.Multiselect = false;
-                    saveFileDialog.Filter = "PDF Documents *.pdf|*.pdf";
-                    saveFileDialog.Title = "PDF dosya seçiniz.";
-                    DialogResult rslt = saveFileDialog.ShowDialog();
+                    OpenFileDialog openFileDialog = new OpenFileDialog();
+                    openFileDialog.Multiselect = false;
+                    openFileDialog.Filter = "PDF Documents *.pdf|*.pdf";
+                    openFileDialog.Title = "PDF dosya seçiniz.";
+                    DialogResult rslt = openFileDialog.ShowDialog();
                     if (rslt != DialogResult.OK) { return; }
-                    fileToShowResult = saveFileDialog.FileName;
+                    fileToShowResult = openFileDialog.FileName;
                 }
 
                 frm_dosyaBilgi frmFileProperties = new frm_dosyaBilgi(fileToShowResult, textBoxPDFPassword.Text);
