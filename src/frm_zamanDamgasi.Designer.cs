@@ -30,7 +30,7 @@ namespace eMarkBasic
         /// </summary>
         private void InitializeComponent()
         {
-            this.comboBoxTimeStampHashAhlgorithm = new System.Windows.Forms.ComboBox();
+            this.comboBoxTimeStampHashAlgorithm = new System.Windows.Forms.ComboBox();
             this.label9 = new System.Windows.Forms.Label();
             this.checkBoxTimeStampUseNonce = new System.Windows.Forms.CheckBox();
             this.checkBoxTimeStampServerPolicy = new System.Windows.Forms.CheckBox();
@@ -49,20 +49,20 @@ namespace eMarkBasic
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
             // 
-            // comboBoxTimeStampHashAhlgorithm
+            // comboBoxTimeStampHashAlgorithm
             // 
-            this.comboBoxTimeStampHashAhlgorithm.BackColor = System.Drawing.SystemColors.Info;
-            this.comboBoxTimeStampHashAhlgorithm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxTimeStampHashAhlgorithm.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.comboBoxTimeStampHashAhlgorithm.FormattingEnabled = true;
-            this.comboBoxTimeStampHashAhlgorithm.Items.AddRange(new object[] {
+            this.comboBoxTimeStampHashAlgorithm.BackColor = System.Drawing.SystemColors.Info;
+            this.comboBoxTimeStampHashAlgorithm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxTimeStampHashAlgorithm.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.comboBoxTimeStampHashAlgorithm.FormattingEnabled = true;
+            this.comboBoxTimeStampHashAlgorithm.Items.AddRange(new object[] {
             "SHA1",
             "SHA256",
             "SHA512"});
-            this.comboBoxTimeStampHashAhlgorithm.Location = new System.Drawing.Point(196, 164);
-            this.comboBoxTimeStampHashAhlgorithm.Name = "comboBoxTimeStampHashAhlgorithm";
-            this.comboBoxTimeStampHashAhlgorithm.Size = new System.Drawing.Size(214, 22);
-            this.comboBoxTimeStampHashAhlgorithm.TabIndex = 11;
+            this.comboBoxTimeStampHashAlgorithm.Location = new System.Drawing.Point(196, 164);
+            this.comboBoxTimeStampHashAlgorithm.Name = "comboBoxTimeStampHashAlgorithm";
+            this.comboBoxTimeStampHashAlgorithm.Size = new System.Drawing.Size(214, 22);
+            this.comboBoxTimeStampHashAlgorithm.TabIndex = 11;
             // 
             // label9
             // 
@@ -219,7 +219,7 @@ namespace eMarkBasic
             this.groupBox1.Controls.Add(this.textBoxTimeStampPassword);
             this.groupBox1.Controls.Add(this.label9);
             this.groupBox1.Controls.Add(this.labelTimeStampPassword);
-            this.groupBox1.Controls.Add(this.comboBoxTimeStampHashAhlgorithm);
+            this.groupBox1.Controls.Add(this.comboBoxTimeStampHashAlgorithm);
             this.groupBox1.Controls.Add(this.labelTimeStampUsername);
             this.groupBox1.Controls.Add(this.textBoxTimeStampServerPolicy);
             this.groupBox1.Controls.Add(this.textBoxTimeStampUserName);
@@ -293,7 +293,7 @@ namespace eMarkBasic
         }
 
         #endregion
-        private System.Windows.Forms.ComboBox comboBoxTimeStampHashAhlgorithm;
+        private System.Windows.Forms.ComboBox comboBoxTimeStampHashAlgorithm;
         private System.Windows.Forms.Label label9;
         private System.Windows.Forms.CheckBox checkBoxTimeStampUseNonce;
         private System.Windows.Forms.CheckBox checkBoxTimeStampServerPolicy;

@@ -25,7 +25,7 @@ namespace eMarkBasic
             try
             {
                 this.comboBoxTimeStampServer.SelectedIndex = 0; //Default Timestamp Server
-                this.comboBoxTimeStampHashAhlgorithm.SelectedIndex = 0;
+                this.comboBoxTimeStampHashAlgorithm.SelectedIndex = 0;
             }
             catch { }
         }
@@ -65,7 +65,7 @@ namespace eMarkBasic
                 this.textBoxTimeStampServerPolicy.Clear();
                 this.checkBoxTimeStampUseNonce.Checked = false;
 
-                this.comboBoxTimeStampHashAhlgorithm.SelectedIndex = 0;
+                this.comboBoxTimeStampHashAlgorithm.SelectedIndex = 0;
             }
             catch { }
         }
@@ -139,7 +139,7 @@ namespace eMarkBasic
                 conf.TimeStampPolicy = this.textBoxTimeStampServerPolicy.Text;
                 conf.TimeStampUseNonce = this.checkBoxTimeStampUseNonce.Checked;
                 // The algorithm is stored as its display text, for example "SHA256".
-                conf.TimeStampHashAlgorithm = this.comboBoxTimeStampHashAhlgorithm.Text;
+                conf.TimeStampHashAlgorithm = this.comboBoxTimeStampHashAlgorithm.Text;
 
                 conf.SaveConfiguration();
             }
@@ -167,7 +167,7 @@ namespace eMarkBasic
                 this.checkBoxTimeStampServerPolicy.Checked = conf.TimeStampRequiresPolicy;
                 this.textBoxTimeStampServerPolicy.Text = conf.TimeStampPolicy;
                 this.checkBoxTimeStampUseNonce.Checked = conf.TimeStampUseNonce;
-                this.comboBoxTimeStampHashAhlgorithm.Text = conf.TimeStampHashAlgorithm;
+                this.comboBoxTimeStampHashAlgorithm.Text = conf.TimeStampHashAlgorithm;
             }
             catch (Exception ex)
             {
