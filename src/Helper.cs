@@ -26,8 +26,7 @@ namespace eMarkBasic
             string deviceName = string.Empty;
             try
             {
-                System.Security.Cryptography.RSACryptoServiceProvider key = new System.Security.Cryptography.RSACryptoServiceProvider();
-                key = cert.PrivateKey as System.Security.Cryptography.RSACryptoServiceProvider;
+                RSACryptoServiceProvider key = cert.PrivateKey as RSACryptoServiceProvider;
                 deviceName = key.CspKeyContainerInfo.ProviderName;
             }
             catch
@@ -97,7 +96,6 @@ namespace eMarkBasic
         public static X509Certificate2 GetCertificateFromStore(string store, string thumbprint)
         {
             X509Store x509 = new X509Store();
-            X509Certificate2Collection foundCertificates = new X509Certificate2Collection();
 
             try
             {
@@ -110,7 +108,7 @@ namespace eMarkBasic
                 // the method returns null.
                 x509.Open(OpenFlags.OpenExistingOnly);
 
-                foundCertificates = x509.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
+                X509Certificate2Collection foundCertificates = x509.Certificates.Find(X509FindType.FindByThumbprint, thumbprint, false);
 
                 if (foundCertificates.Count == 0)
                     return null;
@@ -277,9 +275,7 @@ namespace eMarkBasic
 
                     // The text has the subject name, reason, location, and the time the object was
                     // built (not the time of signing), formatted with SigningDateFormat.
-                    string signText = string.Empty;
-
-                    signText = signObject.DigitalSignatureCertificate.GetNameInfo(System.Security.Cryptography.X509Certificates.X509NameType.SimpleName, false);
+                    string signText = signObject.DigitalSignatureCertificate.GetNameInfo(System.Security.Cryptography.X509Certificates.X509NameType.SimpleName, false);
                     signText += System.Environment.NewLine + appSettings.SigningReason;
                     signText += System.Environment.NewLine + appSettings.SigningLocation;
                     signText += System.Environment.NewLine + DateTime.Now.ToString(appSettings.SigningDateFormat);

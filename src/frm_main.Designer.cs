@@ -87,7 +87,6 @@ namespace eMarkBasic
         private X509Certificate2Collection GetCertificatesFromStore(StoreLocation  store)
         {
             X509Store x509Store = new X509Store();
-            X509Certificate2Collection Certificates = new X509Certificate2Collection();
             try
             {
                 x509Store = new X509Store(StoreName.My,
@@ -95,9 +94,7 @@ namespace eMarkBasic
 
                 x509Store.Open(OpenFlags.OpenExistingOnly);
 
-                Certificates = x509Store.Certificates.Find(X509FindType.FindByIssuerName, string.Empty, false);
-
-                return Certificates;
+                return x509Store.Certificates.Find(X509FindType.FindByIssuerName, string.Empty, false);
             }
             catch
             {
@@ -402,7 +399,6 @@ namespace eMarkBasic
                 {
                     singleSave.InitialDirectory = Path.GetDirectoryName(textBoxSourcePath.Text);
                     singleSave.FileName = Path.GetFileNameWithoutExtension(textBoxSourcePath.Text) + "[imzali]";
-                    string fileExtention = Path.GetExtension(textBoxSourcePath.Text);
                 }
                 catch { }
                 singleSave.AddExtension = true;

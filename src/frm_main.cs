@@ -268,7 +268,6 @@ namespace eMarkBasic
 
                 ECertificate sertifika = eImzaKart.getSignatureCertificate(true, false);
 
-                sertifika.asX509Certificate2();
                 sertifika.asX509Certificate2().Verify();
 
                // This thumbprint lets loadConfiguration find the same certificate among the
