@@ -205,11 +205,11 @@ namespace eMarkBasic
                 {
                     // The page choice is compared with the stored text exactly; a value matching
                     // none leaves the page at the library's default.
-                    if (appSettings.SignaturePage == "İlk Sayfa")
+                    if (appSettings.SignaturePage == Txt.SigAppearance.FirstPage)
                         signObject.SignaturePage = 1;
-                    if (appSettings.SignaturePage == "Son Sayda")
+                    if (appSettings.SignaturePage == Txt.SigAppearance.LastPage)
                         signObject.SignaturePage = int.MaxValue;
-                    if (appSettings.SignaturePage == "Tüm Sayfalar")
+                    if (appSettings.SignaturePage == Txt.SigAppearance.AllPages)
                         signObject.SignatureToAllPages = true;
 
                     signObject.OldStyleAdobeSignature = appSettings.AdobeSignatureStatus;
@@ -223,22 +223,22 @@ namespace eMarkBasic
                         // Unrecognised position text falls back to TopRight.
                         switch (appSettings.SignaturePosition)
                         {
-                            case "Üst Sağ":
+                            case Txt.SigAppearance.TopRight:
                                 signObject.SignatureBasicPosition = BasicSignatureLocation.TopRight;
                                 break;
-                            case "Üst Orta":
+                            case Txt.SigAppearance.TopMiddle:
                                 signObject.SignatureBasicPosition = BasicSignatureLocation.TopCenter;
                                 break;
-                            case "Üst Sol":
+                            case Txt.SigAppearance.TopLeft:
                                 signObject.SignatureBasicPosition = BasicSignatureLocation.TopLeft;
                                 break;
-                            case "Alt Sağ":
+                            case Txt.SigAppearance.BottomRight:
                                 signObject.SignatureBasicPosition = BasicSignatureLocation.BottomRight;
                                 break;
-                            case "Alt Orta":
+                            case Txt.SigAppearance.BottomMiddle:
                                 signObject.SignatureBasicPosition = BasicSignatureLocation.BottomCenter;
                                 break;
-                            case "Alt Sol":
+                            case Txt.SigAppearance.BottomLeft:
                                 signObject.SignatureBasicPosition = BasicSignatureLocation.BottomLeft;
                                 break;
                             default:

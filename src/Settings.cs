@@ -48,9 +48,9 @@ namespace eMarkBasic
 
         //-----------------------------------
         //Signature Appearance
-        public string SignaturePage = "İlk Sayfa";
+        public string SignaturePage = Txt.SigAppearance.FirstPage;
         public bool AdobeSignatureStatus = false;
-        public string SignaturePosition = "Üst Sağ";
+        public string SignaturePosition = Txt.SigAppearance.TopRight;
         public bool CustomPosition = false;
         public string XCoord = string.Empty;
         public string Width = string.Empty;
