@@ -31,7 +31,7 @@ namespace eMarkBasic
         private void InitializeComponent()
         {
             this.comboBoxTimeStampHashAlgorithm = new System.Windows.Forms.ComboBox();
-            this.label9 = new System.Windows.Forms.Label();
+            this.labelTimeStampHashAlgorithm = new System.Windows.Forms.Label();
             this.checkBoxTimeStampUseNonce = new System.Windows.Forms.CheckBox();
             this.checkBoxTimeStampServerPolicy = new System.Windows.Forms.CheckBox();
             this.comboBoxTimeStampServer = new System.Windows.Forms.ComboBox();
@@ -64,16 +64,16 @@ namespace eMarkBasic
             this.comboBoxTimeStampHashAlgorithm.Size = new System.Drawing.Size(214, 22);
             this.comboBoxTimeStampHashAlgorithm.TabIndex = 11;
             // 
-            // label9
+            // labelTimeStampHashAlgorithm
             // 
-            this.label9.BackColor = System.Drawing.Color.PowderBlue;
-            this.label9.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.label9.Location = new System.Drawing.Point(13, 165);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(182, 22);
-            this.label9.TabIndex = 10;
-            this.label9.Text = "Hash algoritması";
-            this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelTimeStampHashAlgorithm.BackColor = System.Drawing.Color.PowderBlue;
+            this.labelTimeStampHashAlgorithm.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.labelTimeStampHashAlgorithm.Location = new System.Drawing.Point(13, 165);
+            this.labelTimeStampHashAlgorithm.Name = "labelTimeStampHashAlgorithm";
+            this.labelTimeStampHashAlgorithm.Size = new System.Drawing.Size(182, 22);
+            this.labelTimeStampHashAlgorithm.TabIndex = 10;
+            this.labelTimeStampHashAlgorithm.Text = "Hash algoritması";
+            this.labelTimeStampHashAlgorithm.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // checkBoxTimeStampUseNonce
             // 
@@ -217,7 +217,7 @@ namespace eMarkBasic
             this.groupBox1.Controls.Add(this.checkBoxTimeStampUseNonce);
             this.groupBox1.Controls.Add(this.checkBoxTimeStampAuthentication);
             this.groupBox1.Controls.Add(this.textBoxTimeStampPassword);
-            this.groupBox1.Controls.Add(this.label9);
+            this.groupBox1.Controls.Add(this.labelTimeStampHashAlgorithm);
             this.groupBox1.Controls.Add(this.labelTimeStampPassword);
             this.groupBox1.Controls.Add(this.comboBoxTimeStampHashAlgorithm);
             this.groupBox1.Controls.Add(this.labelTimeStampUsername);
@@ -294,7 +294,7 @@ namespace eMarkBasic
 
         #endregion
         private System.Windows.Forms.ComboBox comboBoxTimeStampHashAlgorithm;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label labelTimeStampHashAlgorithm;
         private System.Windows.Forms.CheckBox checkBoxTimeStampUseNonce;
         private System.Windows.Forms.CheckBox checkBoxTimeStampServerPolicy;
         private System.Windows.Forms.ComboBox comboBoxTimeStampServer;
