@@ -500,7 +500,7 @@ namespace eMarkBasic
             this.labelSource = new System.Windows.Forms.Label();
             this.buttonSelectSource = new System.Windows.Forms.Button();
             this.labelDigitalCertificateInfo = new System.Windows.Forms.Label();
-            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.groupBoxCertificate = new System.Windows.Forms.GroupBox();
             this.buttonRefreshCertificates = new System.Windows.Forms.Button();
             this.comboBoxCertificates = new System.Windows.Forms.ComboBox();
             this.menuStrip = new System.Windows.Forms.MenuStrip();
@@ -537,18 +537,18 @@ namespace eMarkBasic
             this.mmmToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.kkkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
-            this.pictureBox1 = new System.Windows.Forms.PictureBox();
+            this.pictureBoxBottomBanner = new System.Windows.Forms.PictureBox();
+            this.pictureBoxBanner = new System.Windows.Forms.PictureBox();
             this.buttonExit = new System.Windows.Forms.Button();
             this.buttonRestoreDefaults = new System.Windows.Forms.Button();
             this.buttonApplyDigitalSignature = new System.Windows.Forms.Button();
             this.groupBoxPath.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.textBoxSourcePath.Properties)).BeginInit();
-            this.groupBox2.SuspendLayout();
+            this.groupBoxCertificate.SuspendLayout();
             this.menuStrip.SuspendLayout();
             this.statusStrip.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBottomBanner)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBanner)).BeginInit();
             this.SuspendLayout();
             // 
             // groupBoxPath
@@ -688,18 +688,18 @@ namespace eMarkBasic
             this.labelDigitalCertificateInfo.Text = "e-imza seçili değil, PDF imzalamak için e-imza seçimi yapmalısınız...";
             this.labelDigitalCertificateInfo.Click += new System.EventHandler(this.labelDigitalCertificateInfo_Click);
             // 
-            // groupBox2
+            // groupBoxCertificate
             // 
-            this.groupBox2.Controls.Add(this.buttonRefreshCertificates);
-            this.groupBox2.Controls.Add(this.comboBoxCertificates);
-            this.groupBox2.Controls.Add(this.labelDigitalCertificateInfo);
-            this.groupBox2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.groupBox2.Location = new System.Drawing.Point(0, 248);
-            this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(500, 110);
-            this.groupBox2.TabIndex = 2;
-            this.groupBox2.TabStop = false;
-            this.groupBox2.Text = "e-imza seçiniz";
+            this.groupBoxCertificate.Controls.Add(this.buttonRefreshCertificates);
+            this.groupBoxCertificate.Controls.Add(this.comboBoxCertificates);
+            this.groupBoxCertificate.Controls.Add(this.labelDigitalCertificateInfo);
+            this.groupBoxCertificate.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBoxCertificate.Location = new System.Drawing.Point(0, 248);
+            this.groupBoxCertificate.Name = "groupBoxCertificate";
+            this.groupBoxCertificate.Size = new System.Drawing.Size(500, 110);
+            this.groupBoxCertificate.TabIndex = 2;
+            this.groupBoxCertificate.TabStop = false;
+            this.groupBoxCertificate.Text = "e-imza seçiniz";
             // 
             // buttonRefreshCertificates
             // 
@@ -1003,26 +1003,26 @@ namespace eMarkBasic
             this.toolStripStatusLabel1.Size = new System.Drawing.Size(118, 17);
             this.toolStripStatusLabel1.Text = "toolStripStatusLabel1";
             // 
-            // pictureBox2
+            // pictureBoxBottomBanner
             // 
-            this.pictureBox2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox2.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pictureBox2.Location = new System.Drawing.Point(0, 409);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(500, 50);
-            this.pictureBox2.TabIndex = 63;
-            this.pictureBox2.TabStop = false;
-            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.pictureBoxBottomBanner.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.pictureBoxBottomBanner.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.pictureBoxBottomBanner.Location = new System.Drawing.Point(0, 409);
+            this.pictureBoxBottomBanner.Name = "pictureBoxBottomBanner";
+            this.pictureBoxBottomBanner.Size = new System.Drawing.Size(500, 50);
+            this.pictureBoxBottomBanner.TabIndex = 63;
+            this.pictureBoxBottomBanner.TabStop = false;
+            this.pictureBoxBottomBanner.Click += new System.EventHandler(this.pictureBoxBottomBanner_Click);
             // 
-            // pictureBox1
+            // pictureBoxBanner
             // 
-            this.pictureBox1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.pictureBox1.Location = new System.Drawing.Point(0, 24);
-            this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new System.Drawing.Size(500, 80);
-            this.pictureBox1.TabIndex = 62;
-            this.pictureBox1.TabStop = false;
-            this.pictureBox1.Click += new System.EventHandler(this.pictureBox1_Click);
+            this.pictureBoxBanner.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pictureBoxBanner.Location = new System.Drawing.Point(0, 24);
+            this.pictureBoxBanner.Name = "pictureBoxBanner";
+            this.pictureBoxBanner.Size = new System.Drawing.Size(500, 80);
+            this.pictureBoxBanner.TabIndex = 62;
+            this.pictureBoxBanner.TabStop = false;
+            this.pictureBoxBanner.Click += new System.EventHandler(this.pictureBoxBanner_Click);
             // 
             // buttonExit
             // 
@@ -1088,10 +1088,10 @@ namespace eMarkBasic
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(500, 481);
             this.Controls.Add(this.buttonApplyDigitalSignature);
-            this.Controls.Add(this.groupBox2);
-            this.Controls.Add(this.pictureBox2);
+            this.Controls.Add(this.groupBoxCertificate);
+            this.Controls.Add(this.pictureBoxBottomBanner);
             this.Controls.Add(this.groupBoxPath);
-            this.Controls.Add(this.pictureBox1);
+            this.Controls.Add(this.pictureBoxBanner);
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.buttonExit);
             this.Controls.Add(this.buttonRestoreDefaults);
@@ -1110,13 +1110,13 @@ namespace eMarkBasic
             this.groupBoxPath.ResumeLayout(false);
             this.groupBoxPath.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.textBoxSourcePath.Properties)).EndInit();
-            this.groupBox2.ResumeLayout(false);
+            this.groupBoxCertificate.ResumeLayout(false);
             this.menuStrip.ResumeLayout(false);
             this.menuStrip.PerformLayout();
             this.statusStrip.ResumeLayout(false);
             this.statusStrip.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBottomBanner)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxBanner)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -1133,7 +1133,7 @@ namespace eMarkBasic
         private System.Windows.Forms.Label labelSource;
         private System.Windows.Forms.Button buttonSelectSource;
         private System.Windows.Forms.Label labelDigitalCertificateInfo;
-        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.GroupBox groupBoxCertificate;
         private System.Windows.Forms.Button buttonApplyDigitalSignature;
         private System.Windows.Forms.Button buttonExit;
         private System.Windows.Forms.MenuStrip menuStrip;
@@ -1166,8 +1166,8 @@ namespace eMarkBasic
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.ComboBox comboBoxCertificates;
         private DevExpress.XtraEditors.MemoEdit textBoxSourcePath;
-        private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pictureBoxBanner;
+        private System.Windows.Forms.PictureBox pictureBoxBottomBanner;
         private System.Windows.Forms.ToolStripMenuItem btn_lisans;
         private System.Windows.Forms.ToolStripStatusLabel lblLisans;
         private System.Windows.Forms.ToolStripMenuItem mmmToolStripMenuItem;

@@ -85,14 +85,14 @@ namespace eMarkBasic
               try
               {
                   // A missing or unreadable banner file leaves the picture box empty.
-                  pictureBox1.Image = Image.FromFile(Application.StartupPath + @"\banner.png");
+                  pictureBoxBanner.Image = Image.FromFile(Application.StartupPath + @"\banner.png");
               }
               catch
               {
               }
               try
               {
-                  pictureBox2.Image = Image.FromFile(Application.StartupPath + @"\altbanner.png");
+                  pictureBoxBottomBanner.Image = Image.FromFile(Application.StartupPath + @"\altbanner.png");
               }
               catch
               {
@@ -670,7 +670,7 @@ namespace eMarkBasic
             }
         }
 
-        private void pictureBox1_Click(object sender, EventArgs e)
+        private void pictureBoxBanner_Click(object sender, EventArgs e)
         {
            
         }
@@ -778,7 +778,7 @@ namespace eMarkBasic
             showCertificatesFromStore();
         }
 
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pictureBoxBottomBanner_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("www.vendor.example");
         }
