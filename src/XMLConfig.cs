@@ -68,8 +68,8 @@ namespace eMarkBasic
                 xmlDoc.AppendChild(dec);
 
                 //<Configuration File>
-                XmlComment dirCreatedAt = xmlDoc.CreateComment(comment);
-                xmlDoc.AppendChild(dirCreatedAt);
+                XmlComment xmlComment = xmlDoc.CreateComment(comment);
+                xmlDoc.AppendChild(xmlComment);
 
                 //<configuration>
                 XmlElement confElem = xmlDoc.CreateElement("configuration");
@@ -85,8 +85,8 @@ namespace eMarkBasic
                     //<!--Comment-->
                     if (!string.IsNullOrEmpty(se.Comment))
                     {
-                        dirCreatedAt = xmlDoc.CreateComment(se.Comment);
-                        confElem.AppendChild(dirCreatedAt);
+                        xmlComment = xmlDoc.CreateComment(se.Comment);
+                        confElem.AppendChild(xmlComment);
                     }
 
                     confElem.AppendChild(elem);

@@ -312,8 +312,8 @@ namespace eMarkBasic
         {
             try
             {
-                frm_imzaAyarlari frmSignatureApparance = new frm_imzaAyarlari();
-                frmSignatureApparance.ShowDialog();
+                frm_imzaAyarlari frmSignatureAppearance = new frm_imzaAyarlari();
+                frmSignatureAppearance.ShowDialog();
             }
             catch (Exception ex)
             {
